@@ -1,8 +1,12 @@
 run: example.exe
 	mono $< $(ARGS)
 
+# Robolectric needs androidx.test:monitor's classes.
 test: example.exe
 	mono $< 200 100 300 | diff tests/expected.txt -
+	mvn test-compile
+	cd target/test-classes && jar xf ~/.m2/repository/androidx/test/monitor/1.8.0/*.aar classes.jar && jar xf classes.jar
+	mvn test
 
 example.exe: src/VibratorImp.cs stubs/UnityEngine.cs example/Example.cs
 	mcs -out:$@ $^
