@@ -1,4 +1,3 @@
-// Does the game's part.
 public class Example
 {
     public static void Main(string[] args)

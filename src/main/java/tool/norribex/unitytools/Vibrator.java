@@ -2,7 +2,6 @@ package tool.norribex.unitytools;
 
 import android.app.Activity;
 
-// Called by VibratorImp through Unity's Java bridge.
 public class Vibrator {
     private android.os.Vibrator vibrator;
 
