@@ -13,31 +13,34 @@ public class VibratorImp
     {
         get
         {
-            if (vibratorImp == null)
+            if (vibratorImp?.VibratorInstance == null)
             {
-                // Assigned before the Java setup runs, so the instance is cached even if setup
-                // fails; later calls return it without retrying, and VibratorInstance stays null.
                 vibratorImp = new VibratorImp();
-                using (AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+                try
                 {
-                    using (AndroidJavaObject currentActivity =
-                           unityPlayer.GetStatic<AndroidJavaObject>("currentActivity"))
+                    using (AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
                     {
-                        using (AndroidJavaClass vibratorClass = new AndroidJavaClass("tool.norribex.unitytools.Vibrator"))
+                        using (AndroidJavaObject currentActivity =
+                               unityPlayer.GetStatic<AndroidJavaObject>("currentActivity"))
                         {
-                            if (vibratorClass != null)
+                            using (AndroidJavaClass vibratorClass = new AndroidJavaClass("tool.norribex.unitytools.Vibrator"))
                             {
-                                vibratorImp.VibratorInstance = new AndroidJavaObject("tool.norribex.unitytools.Vibrator");
-                                // Init receives the current Unity activity; its bool result is
-                                // ignored.
-                                vibratorImp.VibratorInstance.Call<bool>("Init", currentActivity);
+                                if (vibratorClass != null)
+                                {
+                                    vibratorImp.VibratorInstance = new AndroidJavaObject("tool.norribex.unitytools.Vibrator");
+                                    // Init receives the current Unity activity; its bool result is
+                                    // ignored.
+                                    vibratorImp.VibratorInstance.Call<bool>("Init", currentActivity);
+                                }
                             }
                         }
                     }
                 }
+                catch
+                {
+                    vibratorImp.VibratorInstance = null;
+                }
 
-                // Only logs the failure; StartVibrator, LoopStartVibrator and StopVibrator call
-                // VibratorInstance directly and throw NullReferenceException when it is null.
                 if (vibratorImp.VibratorInstance == null)
                 {
                     Debug.LogError("Init vibrator service err");
@@ -51,7 +54,8 @@ public class VibratorImp
 
     public void StartVibrator(int ms)
     {
-        VibratorInstance.Call("StartVibrator", ms);
+        if (VibratorInstance != null)
+            VibratorInstance.Call("StartVibrator", ms);
     }
 
     /// <summary>
@@ -59,11 +63,13 @@ public class VibratorImp
     /// </summary>
     public void LoopStartVibrator(long[] msArray, int repeat = -1)
     {
-        VibratorInstance.Call("LoopStartVibrator", msArray, repeat);
+        if (VibratorInstance != null)
+            VibratorInstance.Call("LoopStartVibrator", msArray, repeat);
     }
 
     public void StopVibrator()
     {
-        VibratorInstance.Call("StopVibrator");
+        if (VibratorInstance != null)
+            VibratorInstance.Call("StopVibrator");
     }
 }

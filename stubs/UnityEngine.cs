@@ -7,7 +7,8 @@ namespace UnityEngine
     {
         string name;
 
-        public AndroidJavaObject(string name) => this.name = name;
+        public AndroidJavaObject(string name) =>
+            this.name = name != Environment.GetEnvironmentVariable("MISSING") ? name : throw new Exception(name);
 
         public T GetStatic<T>(string field) => (T)(object)new AndroidJavaObject(field);
 
@@ -23,9 +24,7 @@ namespace UnityEngine
 
         public override string ToString() => name;
 
-        public void Dispose()
-        {
-        }
+        public void Dispose() { }
     }
 
     public class AndroidJavaClass : AndroidJavaObject
